@@ -222,6 +222,9 @@ namespace MessageDef {
     {
       get { return _equipment_list; }
     }
+    ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   
     /// <summary>
     /// Tags run from index = 1 to main_attr_value = 7, with no item_id. The reply's EquipmentInfo
@@ -332,6 +335,9 @@ namespace MessageDef {
     {
       get { return _equipment_list; }
     }
+    ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   
     /// <summary>
     /// This EquipmentInfo shares its contract name with the one in Send_Msg_C_TrophyItems but not
