@@ -75,18 +75,18 @@ namespace MessageDef
         /// The optional nested messages are omitted when null. On read they stay null unless fields
         /// 8 or 9 arrive, so any use of item or skill needs a null check first.
         /// </summary>
-        private Default_EquipmentInfo _item;
+        private Recv_Msg_C_GetItems.EquipmentInfo _item;
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public Default_EquipmentInfo item
+        public Recv_Msg_C_GetItems.EquipmentInfo item
         {
             get { return _item; }
             set { _item = value; }
         }
-        private Default_SkillInfo _skill;
+        private Recv_Msg_C_GetSkills.SkillInfo _skill;
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"skill", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public Default_SkillInfo skill
+        public Recv_Msg_C_GetSkills.SkillInfo skill
         {
             get { return _skill; }
             set { _skill = value; }

@@ -20,18 +20,18 @@ namespace MessageDef
         /// item and skill are optional length-prefixed sub-messages. A null reference is left off
         /// the wire, and a reader that finds no field 2 or 3 leaves the property null.
         /// </summary>
-        private Default_EquipmentInfo _item;
+        private Recv_Msg_C_GetItems.EquipmentInfo _item;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public Default_EquipmentInfo item
+        public Recv_Msg_C_GetItems.EquipmentInfo item
         {
             get { return _item; }
             set { _item = value; }
         }
-        private Default_SkillInfo _skill;
+        private Recv_Msg_C_GetSkills.SkillInfo _skill;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"skill", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public Default_SkillInfo skill
+        public Recv_Msg_C_GetSkills.SkillInfo skill
         {
             get { return _skill; }
             set { _skill = value; }
