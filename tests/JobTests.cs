@@ -4,9 +4,9 @@ using static MessageDef.Tests.Wire;
 namespace MessageDef.Tests
 {
     /// <summary>
-    /// One test a job of ../shared/JOBS.md. Every expected byte is worked out from the member's tag
-    /// and the wire rules: key = (tag &lt;&lt; 3) | wire type, varints in 7-bit groups low first,
-    /// fixed-size floats as four little-endian bytes.
+    /// One test for each job the game client gives these contracts. Every expected byte is worked
+    /// out from the member's tag and the wire rules: key = (tag &lt;&lt; 3) | wire type, varints in
+    /// 7-bit groups low first, fixed-size floats as four little-endian bytes.
     /// </summary>
     public class JobTests
     {
